@@ -1,3 +1,4 @@
+using System;
 using NUnit.Framework;
 
 namespace Lecture_Stack
@@ -60,6 +61,20 @@ namespace Lecture_Stack
 
             // assert
             CollectionAssert.AreEqual(output, result);
+        }
+
+        /// <summary>
+        /// Popping an empty stack must throw InvalidOperationException.
+        /// </summary>
+        [Test]
+        public void TestPopEmpty()
+        {
+            // arrange
+            var stack = new MyStack();
+
+            // assert
+            var ex = Assert.Throws<InvalidOperationException>(() => stack.Pop());
+            Assert.AreEqual("The stack is empty.", ex.Message);
         }
     }
 }
