@@ -7,7 +7,7 @@ namespace LruTests
     public class LruTester
     {
         /// <summary>
-        /// Lru.Logic.LRU starts empty, keeps what its caller puts at the front newest first, and is capped at 10.
+        /// Lru.Logic.LRU starts empty, keeps what its caller puts at the front newest first, and its ListLimit is 10.
         /// </summary>
         [Test]
         public void TestLru()
